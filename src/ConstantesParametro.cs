@@ -1,0 +1,28 @@
+using Recursos;
+
+namespace SevenUtilidades
+{
+    public static class ConstantesParametro
+    {
+        public const int NoExiste = 3;
+        public const int DuplicateKey = 312;
+
+        public static string GetDescripcion(int pCodigo)
+        {
+            var prefijo = "cteParametro";
+            var u = new System.Resources.ResourceManager(typeof(Mensajes));
+            var rta = u.GetString(prefijo + pCodigo);
+            if (rta == null)
+            {
+                prefijo = "cte";
+                rta = u.GetString(prefijo + pCodigo);
+                if (rta == null)
+                {
+                    rta = u.GetString("Defecto");
+                }
+            }
+
+            return rta;
+        }
+    }
+}
