@@ -1,0 +1,77 @@
+using System;
+using System.Linq;
+using SevenUtilidades.Criterios;
+using SevenUtilidades.Cultura;
+using SevenUtilidades.ManejadorXml;
+using SevenUtilidades.MetadataPropCanal;
+using SevenUtilidades.Usuario;
+using Xunit;
+
+namespace SevenUtilidades.Tests
+{
+    public class ListasTests
+    {
+        private static object Propiedad(object pObjeto, string pNombre)
+        {
+            return pObjeto.GetType().GetProperty(pNombre).GetValue(pObjeto);
+        }
+
+        [Fact]
+        public void NombresDeRoles()
+        {
+            var roles = RolesUsuarioAuth.GetNombreRolesString();
+            Assert.Equal(new[] { 0, 5, 10, 15, 20, 30 }, roles.Select(r => r.Item2));
+            Assert.Equal("Superusuario", roles.Last().Item1);
+            Assert.Equal(roles.Select(r => (object)r.Item1), RolesUsuarioAuth.GetNombreRolesObject().Select(o => Propiedad(o, "Nombre")));
+        }
+
+        [Fact]
+        public void NombresDeCriterios()
+        {
+            var criterios = CteCriterios.GetNombreCriterios();
+            Assert.Equal(new object[] { "Sin definir", "No puede", "Puede" }, criterios.Select(c => Propiedad(c, "Nombre")));
+            Assert.Equal(new object[] { -1, 0, 1 }, criterios.Select(c => Propiedad(c, "Valor")));
+        }
+
+        /// <summary>
+        /// Mono's System.Web replaces the configuration system once an HttpContext is built in a
+        /// domain (UtilesLogueoTests), so the languages are read in a new domain with this App.config.
+        /// </summary>
+        [Fact]
+        public void IdiomasDeLaConfiguracion()
+        {
+            var dominio = AppDomain.CreateDomain("Idiomas", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                dominio.DoCallBack(LeerIdiomas);
+                Assert.Equal("Español (España)=es-ES;Inglés (Estados Unidos)=en-US|Español (España)=es-ES;Inglés (Estados Unidos)=en-US|Español (España)|",
+                    dominio.GetData("idiomas"));
+            }
+            finally
+            {
+                AppDomain.Unload(dominio);
+            }
+        }
+
+        private static void LeerIdiomas()
+        {
+            AppDomain.CurrentDomain.SetData("idiomas",
+                string.Join(";", Idiomas.GetIdiomas().Select(i => Propiedad(i, "ValorMostrar") + "=" + Propiedad(i, "idiomas"))) + "|" +
+                string.Join(";", Idiomas.GetIdiomasAux().Select(c => c.Clave + "=" + c.Valor)) + "|" +
+                Idiomas.GetTextoIdioma("es-ES") + "|" + Idiomas.GetTextoIdioma("fr-FR"));
+        }
+
+        [Fact]
+        public void TiposDeMetadata()
+        {
+            Assert.Equal(new object[] { "Fijo", "Parametro" }, MetadataType.GetAllMetadataType().Select(m => Propiedad(m, "Nombre")));
+        }
+
+        [Fact]
+        public void QuitarPrologo()
+        {
+            Assert.Equal("<a><b/></a>", UtilesXML.QuitarPrologo("<?xml version=\"1.0\" encoding=\"utf-8\"?>\r\n<a><b/></a>"));
+            Assert.Equal("<a/>", UtilesXML.QuitarPrologo("<a/>"));
+        }
+    }
+}
