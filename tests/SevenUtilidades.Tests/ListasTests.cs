@@ -11,7 +11,7 @@ namespace SevenUtilidades.Tests
 {
     public class ListasTests
     {
-        private static object Propiedad(object pObjeto, string pNombre)
+        internal static object Propiedad(object pObjeto, string pNombre)
         {
             return pObjeto.GetType().GetProperty(pNombre).GetValue(pObjeto);
         }

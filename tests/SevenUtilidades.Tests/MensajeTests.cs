@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using SevenInterfaces;
 using SevenUtilidades.Mensajeria;
+using UtilesGenerales;
 using Xunit;
 
 namespace SevenUtilidades.Tests
@@ -31,9 +32,8 @@ namespace SevenUtilidades.Tests
             var lista = Mensaje.GetEnumerableImplementacionMensaje(
                 new List<ClassInformation> { Info(typeof(CanalAuditoria)), Info(typeof(CanalErrorIO)) }, CteTipoMensaje.ErrorIO);
             var elegida = Assert.Single(lista);
-            Assert.Equal("Error de E/S", elegida.GetType().GetProperty("ValorMostrar").GetValue(elegida));
-            var idClase = (string)elegida.GetType().GetProperty("IdClase").GetValue(elegida);
-            Assert.IsType<CanalErrorIO>(Activator.CreateInstance(Type.GetType(idClase)));
+            Assert.Equal("Error de E/S", ListasTests.Propiedad(elegida, "ValorMostrar"));
+            Assert.IsType<CanalErrorIO>(UtilesGral.CreateInstance((string)ListasTests.Propiedad(elegida, "IdClase")));
         }
 
         [Fact]
