@@ -22,6 +22,7 @@ namespace SevenUtilidades.Criterios
         {
             // Built once and cached, so the names stay in the culture current at the first call
             // even if the UI culture changes afterwards.
+            lock (nombreCriterios)
             if (nombreCriterios.Count == 0)
             {
                 ResourceManager rm = new ResourceManager(typeof(Entidades));

@@ -16,7 +16,8 @@ namespace SevenUtilidades.MetadataPropCanal
         public static List<object> GetAllMetadataType()
         {
             // The list is filled lazily on the first call and then shared; the check and the adds
-            // are not synchronized.
+            // run under a lock on the list.
+            lock (MetadataTypes)
             if (MetadataTypes.Count == 0)
             {
                 MetadataTypes.Add(new { Nombre = "Fijo", Valor = Fijo });

@@ -16,6 +16,7 @@ namespace SevenUtilidades.Usuario
 
         public static List<System.Tuple<string, int>> GetNombreRolesString()
         {
+            lock (nombreRoles2)
             if (nombreRoles2.Count == 0)
             {
                 nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_Comun, Comun));
@@ -33,6 +34,7 @@ namespace SevenUtilidades.Usuario
 
         public static List<object> GetNombreRolesObject()
         {
+            lock (nombreRoles)
             if (nombreRoles.Count == 0)
             {
                 ResourceManager resEtiquetas = new ResourceManager(typeof(Entidades));

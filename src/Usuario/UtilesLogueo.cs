@@ -55,7 +55,7 @@ namespace SevenUtilidades.Usuario
 
         public static string GetUserSO(HttpRequest request)
         {
-            string u = request.UserAgent;
+            string u = request.UserAgent ?? string.Empty;
 
             if (u.Contains("Android"))
             {

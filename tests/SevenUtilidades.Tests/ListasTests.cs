@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Threading;
 using SevenUtilidades.Criterios;
 using SevenUtilidades.Cultura;
 using SevenUtilidades.ManejadorXml;
@@ -59,6 +60,41 @@ namespace SevenUtilidades.Tests
                 string.Join(";", Idiomas.GetIdiomas().Select(i => Propiedad(i, "ValorMostrar") + "=" + Propiedad(i, "idiomas"))) + "|" +
                 string.Join(";", Idiomas.GetIdiomasAux().Select(c => c.Clave + "=" + c.Valor)) + "|" +
                 Idiomas.GetTextoIdioma("es-ES") + "|" + Idiomas.GetTextoIdioma("fr-FR"));
+        }
+
+        /// <summary>
+        /// The lists are filled on the first call; a new domain makes these concurrent calls the first.
+        /// </summary>
+        [Fact]
+        public void ListasLlenadasPorPedidosConcurrentes()
+        {
+            var dominio = AppDomain.CreateDomain("Listas", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                dominio.DoCallBack(LlenarListasConcurrentes);
+                Assert.Equal("6 6 3 2", dominio.GetData("cantidades"));
+            }
+            finally
+            {
+                AppDomain.Unload(dominio);
+            }
+        }
+
+        private static void LlenarListasConcurrentes()
+        {
+            var barrera = new Barrier(16);
+            var hilos = Enumerable.Range(0, 16).Select(_ => new Thread(() =>
+            {
+                barrera.SignalAndWait();
+                RolesUsuarioAuth.GetNombreRolesString();
+                RolesUsuarioAuth.GetNombreRolesObject();
+                CteCriterios.GetNombreCriterios();
+                MetadataType.GetAllMetadataType();
+            })).ToList();
+            hilos.ForEach(h => h.Start());
+            hilos.ForEach(h => h.Join());
+            AppDomain.CurrentDomain.SetData("cantidades", string.Join(" ", RolesUsuarioAuth.GetNombreRolesString().Count,
+                RolesUsuarioAuth.GetNombreRolesObject().Count, CteCriterios.GetNombreCriterios().Count, MetadataType.GetAllMetadataType().Count));
         }
 
         [Fact]

@@ -73,6 +73,8 @@ namespace SevenUtilidades.Tests
             var pedido = PedidoPrueba.Contexto("10.1.2.3", Firefox).Request;
             Assert.Equal("Firefox", UtilesLogueo.GetBrowser(pedido));
             Assert.Equal("Windows 7", UtilesLogueo.GetUserSO(pedido));
+            var sinAgente = PedidoPrueba.Contexto("10.1.2.3", null).Request;
+            Assert.Equal(sinAgente.Browser.Platform, UtilesLogueo.GetUserSO(sinAgente));
         }
 
         [Theory]
