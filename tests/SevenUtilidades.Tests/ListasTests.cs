@@ -41,12 +41,20 @@ namespace SevenUtilidades.Tests
         [Fact]
         public void IdiomasDeLaConfiguracion()
         {
-            var dominio = AppDomain.CreateDomain("Idiomas", null, AppDomain.CurrentDomain.SetupInformation);
+            Assert.Equal("Español (España)=es-ES;Inglés (Estados Unidos)=en-US|Español (España)=es-ES;Inglés (Estados Unidos)=en-US|Español (España)|",
+                LeerEnDominioNuevo(LeerIdiomas, "idiomas"));
+        }
+
+        /// <summary>
+        /// Runs pLectura in a new domain with this App.config and returns the data it left under pClave.
+        /// </summary>
+        private static object LeerEnDominioNuevo(CrossAppDomainDelegate pLectura, string pClave)
+        {
+            var dominio = AppDomain.CreateDomain(pClave, null, AppDomain.CurrentDomain.SetupInformation);
             try
             {
-                dominio.DoCallBack(LeerIdiomas);
-                Assert.Equal("Español (España)=es-ES;Inglés (Estados Unidos)=en-US|Español (España)=es-ES;Inglés (Estados Unidos)=en-US|Español (España)|",
-                    dominio.GetData("idiomas"));
+                dominio.DoCallBack(pLectura);
+                return dominio.GetData(pClave);
             }
             finally
             {
@@ -68,16 +76,7 @@ namespace SevenUtilidades.Tests
         [Fact]
         public void ListasLlenadasPorPedidosConcurrentes()
         {
-            var dominio = AppDomain.CreateDomain("Listas", null, AppDomain.CurrentDomain.SetupInformation);
-            try
-            {
-                dominio.DoCallBack(LlenarListasConcurrentes);
-                Assert.Equal("6 6 3 2", dominio.GetData("cantidades"));
-            }
-            finally
-            {
-                AppDomain.Unload(dominio);
-            }
+            Assert.Equal("6 6 3 2", LeerEnDominioNuevo(LlenarListasConcurrentes, "cantidades"));
         }
 
         private static void LlenarListasConcurrentes()
