@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Resources;
 using Recursos;
 using System;
 namespace SevenUtilidades.Usuario
@@ -16,28 +15,27 @@ namespace SevenUtilidades.Usuario
 
         public static List<System.Tuple<string, int>> GetNombreRolesString()
         {
-            lock (nombreRoles2)
-            if (nombreRoles2.Count == 0)
+            lock (nombreRolesTuplas)
+            if (nombreRolesTuplas.Count == 0)
             {
-                nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_Comun, Comun));
-                nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Auditor, Auditor));
-                nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_Visualizador, Visualizador));
-                nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_VisualizadorMantPA, VisualizadorMantPA));
-                nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_SuperUsuarioMantPA, SuperUsuarioMantPA));
-                nombreRoles2.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_SuperUsuario, SuperUsuario));
+                nombreRolesTuplas.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_Comun, Comun));
+                nombreRolesTuplas.Add(new System.Tuple<string, int>(Entidades.Usuario_Auditor, Auditor));
+                nombreRolesTuplas.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_Visualizador, Visualizador));
+                nombreRolesTuplas.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_VisualizadorMantPA, VisualizadorMantPA));
+                nombreRolesTuplas.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_SuperUsuarioMantPA, SuperUsuarioMantPA));
+                nombreRolesTuplas.Add(new System.Tuple<string, int>(Entidades.Usuario_Rol_SuperUsuario, SuperUsuario));
             }
-            return nombreRoles2;
+            return nombreRolesTuplas;
         }
 
         private static List<object> nombreRoles = new List<object>();
-        private static List<System.Tuple<string, int>> nombreRoles2 = new List<System.Tuple<string, int>>();
+        private static List<System.Tuple<string, int>> nombreRolesTuplas = new List<System.Tuple<string, int>>();
 
         public static List<object> GetNombreRolesObject()
         {
             lock (nombreRoles)
             if (nombreRoles.Count == 0)
             {
-                ResourceManager resEtiquetas = new ResourceManager(typeof(Entidades));
                 nombreRoles.Add(new { Nombre = Entidades.Usuario_Rol_Comun, Valor = Comun });
                 nombreRoles.Add(new { Nombre = Entidades.Usuario_Auditor, Valor = Auditor });
                 nombreRoles.Add(new { Nombre = Entidades.Usuario_Rol_Visualizador, Valor = Visualizador });
