@@ -23,7 +23,7 @@ namespace SevenUtilidades.ManejadorXml
                 int finPrologo = pXmlParam.IndexOf("?>") + 2;
                 // Line breaks left after the prologue are trimmed so the fragment begins directly
                 // with its root element.
-                return pXmlParam.Remove(inicioPrologo, finPrologo).TrimStart(new char[] { '\r', '\n' }); ;
+                return pXmlParam.Remove(inicioPrologo, finPrologo).TrimStart(new char[] { '\r', '\n' });
             }
             return pXmlParam;            
         }

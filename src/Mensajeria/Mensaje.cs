@@ -6,7 +6,7 @@ namespace SevenUtilidades.Mensajeria
 {
     public static class Mensaje
     {
-                public static List<object> GetEnumerableImplementacionMensaje(List<ClassInformation> pImplementaciones, string pCteTipoMensaje)
+        public static List<object> GetEnumerableImplementacionMensaje(List<ClassInformation> pImplementaciones, string pCteTipoMensaje)
         {
             var lista = new List<object>();
 

@@ -164,7 +164,7 @@ namespace SevenUtilidades.Usuario
         {
             CookieModel m = new CookieModel();
             m.IdUsuario = Convert.ToInt64(pCookie.Split(';')[0].Trim());
-            m.UsuarioPsig = pCookie.Split(';')[1].Trim(); ;
+            m.UsuarioPsig = pCookie.Split(';')[1].Trim();
 
             long idSesion = Int64.Parse(pCookie.Split(';')[2].Trim());
             long idEmpresa = Int64.Parse(pCookie.Split(';')[3].Trim());
