@@ -127,11 +127,10 @@ namespace SevenUtilidades.Usuario
             foreach (var character in temp)
             {
                 var validCharacter = false;
-                int test = 0;
 
                 //if it's a number or a decimal we'll add it to the
                 //version variable
-                if (Int32.TryParse(character.ToString(), out test))
+                if (Int32.TryParse(character.ToString(), out _))
                 {
                     version = version + character.ToString();
                     validCharacter = true;
